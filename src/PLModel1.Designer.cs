@@ -1,8 +1,48 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+#region EDM Relationship Metadata
+
+[assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_CustomerInventory_Customer", "Customer", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.Customer), "CustomerInventory", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.CustomerInventory), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_CustomerInventory_InventoryItemTypes", "InventoryItemType", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.InventoryItemType), "CustomerInventory", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.CustomerInventory), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_CustomerInventory_OperatorLogins", "OperatorLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.OperatorLogin), "CustomerInventory", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.CustomerInventory), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_CustomerLogins_Customers", "Customer", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.Customer), "CustomerLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.CustomerLogin), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Customers_BillingProfiles", "BillingProfile", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.BillingProfile), "Customer", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Customer), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Customers_OperatorLogins", "OperatorLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.OperatorLogin), "Customer", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Customer), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_DispatchItems_Dispatches", "Dispatch", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.Dispatch), "DispatchItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.DispatchItem), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_DispatchItems_InvoiceItems", "InvoiceItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.InvoiceItem), "DispatchItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.DispatchItem), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Dispatches_DispatchStatus", "DispatchStatu", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.DispatchStatu), "Dispatch", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Dispatch), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Dispatches_Invoices", "Invoice", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.Invoice), "Dispatch", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Dispatch), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Dispatches_OperatorLogins", "OperatorLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.OperatorLogin), "Dispatch", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Dispatch), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_InventoryItemTypes_InventoryItemTypeCategories", "InventoryItemTypeCategory", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.InventoryItemTypeCategory), "InventoryItemType", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.InventoryItemType), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_InventoryItemTypes_InventoryItemTypeSize", "InventoryItemTypeSize", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.InventoryItemTypeSize), "InventoryItemType", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.InventoryItemType), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_InventoryItems_Customers", "Customer", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.Customer), "InventoryItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.InventoryItem), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_InventoryItems_InventoryItemTypes", "InventoryItemType", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.InventoryItemType), "InventoryItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.InventoryItem), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_InvoiceItems_InventoryItemTypes", "InventoryItemType", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.InventoryItemType), "InvoiceItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.InvoiceItem), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_InvoiceItems_Invoices", "Invoice", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.Invoice), "InvoiceItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.InvoiceItem), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_InvoiceItems_OperatorLogins", "OperatorLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.OperatorLogin), "InvoiceItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.InvoiceItem), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Invoices_Customers", "Customer", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.Customer), "Invoice", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Invoice), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Invoices_InvoiceStatus", "InvoiceStatu", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.InvoiceStatus), "Invoice", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Invoice), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Invoices_OperatorLogins", "OperatorLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.OperatorLogin), "Invoice", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Invoice), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Invoices_Workloads", "Workload", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.Workload), "Invoice", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Invoice), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_OperatorLogins_OperatorRoles", "OperatorRole", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.OperatorRole), "OperatorLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.OperatorLogin), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_WorkloadBags_CustomerLogins", "CustomerLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.CustomerLogin), "CustomerWorkloadBag", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.CustomerWorkloadBag), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_WorkloadBags_Workloads", "Workload", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.Workload), "CustomerWorkloadBag", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.CustomerWorkloadBag), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_WorkloadItems_CustomerInventory", "CustomerInventory", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.CustomerInventory), "WorkloadItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.WorkloadItem), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_WorkloadItems_CustomerLogins", "CustomerLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.CustomerLogin), "WorkloadItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.WorkloadItem), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_WorkloadItems_OperatorLogins", "OperatorLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.OperatorLogin), "WorkloadItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.WorkloadItem), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_WorkloadItems_Workloads", "Workload", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.Workload), "WorkloadItem", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.WorkloadItem), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Workloads_CustomerLogins", "CustomerLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.CustomerLogin), "Workload", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Workload), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Workloads_Customers", "Customer", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.Customer), "Workload", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Workload), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Workloads_OperatorLogins", "OperatorLogin", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.OperatorLogin), "Workload", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Workload), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Workloads_WorkloadStatus", "WorkloadStatu", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.WorkloadStatus), "Workload", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Workload), true)]
+[assembly: EdmRelationshipAttribute("PersonalLaundryModel", "FK_Workloads_WorkloadTypes", "WorkloadType", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Common.WorkloadType), "Workload", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Common.Workload), true)]
+
+#endregion
 
 namespace Common
 {
@@ -190,7 +230,7 @@ namespace Common
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<InventoryItemType> InventoryItemTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<InventoryItemType> InventoryItemTypeReference
         {
             get
             {
@@ -227,7 +267,7 @@ namespace Common
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Invoice> InvoiceReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Invoice> InvoiceReference
         {
             get
             {
@@ -264,7 +304,7 @@ namespace Common
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<OperatorLogin> OperatorLoginReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<OperatorLogin> OperatorLoginReference
         {
             get
             {
@@ -583,7 +623,7 @@ namespace Common
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<OperatorRole> OperatorRoleReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<OperatorRole> OperatorRoleReference
         {
             get
             {
@@ -1013,6 +1053,541 @@ namespace Common
         #endregion
     }
     
+    #endregion
+    
+
+    #region ComplexTypes
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmComplexTypeAttribute(NamespaceName="PersonalLaundryModel", Name="GetCustomerInventory_Result")]
+    [DataContractAttribute(IsReference=true)]
+    [Serializable()]
+    public partial class GetCustomerInventory_Result : ComplexObject
+    {
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 CustomerInventoryId
+        {
+            get
+            {
+                return _CustomerInventoryId;
+            }
+            set
+            {
+                OnCustomerInventoryIdChanging(value);
+                ReportPropertyChanging("CustomerInventoryId");
+                _CustomerInventoryId = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("CustomerInventoryId");
+                OnCustomerInventoryIdChanged();
+            }
+        }
+        private global::System.Int32 _CustomerInventoryId;
+        partial void OnCustomerInventoryIdChanging(global::System.Int32 value);
+        partial void OnCustomerInventoryIdChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 InventoryItemTypeId
+        {
+            get
+            {
+                return _InventoryItemTypeId;
+            }
+            set
+            {
+                OnInventoryItemTypeIdChanging(value);
+                ReportPropertyChanging("InventoryItemTypeId");
+                _InventoryItemTypeId = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InventoryItemTypeId");
+                OnInventoryItemTypeIdChanged();
+            }
+        }
+        private global::System.Int32 _InventoryItemTypeId;
+        partial void OnInventoryItemTypeIdChanging(global::System.Int32 value);
+        partial void OnInventoryItemTypeIdChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Category
+        {
+            get
+            {
+                return _Category;
+            }
+            set
+            {
+                OnCategoryChanging(value);
+                ReportPropertyChanging("Category");
+                _Category = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Category");
+                OnCategoryChanged();
+            }
+        }
+        private global::System.String _Category;
+        partial void OnCategoryChanging(global::System.String value);
+        partial void OnCategoryChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String ItemType
+        {
+            get
+            {
+                return _ItemType;
+            }
+            set
+            {
+                OnItemTypeChanging(value);
+                ReportPropertyChanging("ItemType");
+                _ItemType = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("ItemType");
+                OnItemTypeChanged();
+            }
+        }
+        private global::System.String _ItemType;
+        partial void OnItemTypeChanging(global::System.String value);
+        partial void OnItemTypeChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Size
+        {
+            get
+            {
+                return _Size;
+            }
+            set
+            {
+                OnSizeChanging(value);
+                ReportPropertyChanging("Size");
+                _Size = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Size");
+                OnSizeChanged();
+            }
+        }
+        private global::System.String _Size;
+        partial void OnSizeChanging(global::System.String value);
+        partial void OnSizeChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 CostGeneralWash
+        {
+            get
+            {
+                return _CostGeneralWash;
+            }
+            set
+            {
+                OnCostGeneralWashChanging(value);
+                ReportPropertyChanging("CostGeneralWash");
+                _CostGeneralWash = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("CostGeneralWash");
+                OnCostGeneralWashChanged();
+            }
+        }
+        private global::System.Int32 _CostGeneralWash;
+        partial void OnCostGeneralWashChanging(global::System.Int32 value);
+        partial void OnCostGeneralWashChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 CostRepeatWash
+        {
+            get
+            {
+                return _CostRepeatWash;
+            }
+            set
+            {
+                OnCostRepeatWashChanging(value);
+                ReportPropertyChanging("CostRepeatWash");
+                _CostRepeatWash = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("CostRepeatWash");
+                OnCostRepeatWashChanged();
+            }
+        }
+        private global::System.Int32 _CostRepeatWash;
+        partial void OnCostRepeatWashChanging(global::System.Int32 value);
+        partial void OnCostRepeatWashChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 CostStainWash
+        {
+            get
+            {
+                return _CostStainWash;
+            }
+            set
+            {
+                OnCostStainWashChanging(value);
+                ReportPropertyChanging("CostStainWash");
+                _CostStainWash = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("CostStainWash");
+                OnCostStainWashChanged();
+            }
+        }
+        private global::System.Int32 _CostStainWash;
+        partial void OnCostStainWashChanging(global::System.Int32 value);
+        partial void OnCostStainWashChanged();
+
+        #endregion
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmComplexTypeAttribute(NamespaceName="PersonalLaundryModel", Name="GetInvoiceForPrinter_Result")]
+    [DataContractAttribute(IsReference=true)]
+    [Serializable()]
+    public partial class GetInvoiceForPrinter_Result : ComplexObject
+    {
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 InvoiceId
+        {
+            get
+            {
+                return _InvoiceId;
+            }
+            set
+            {
+                OnInvoiceIdChanging(value);
+                ReportPropertyChanging("InvoiceId");
+                _InvoiceId = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InvoiceId");
+                OnInvoiceIdChanged();
+            }
+        }
+        private global::System.Int32 _InvoiceId;
+        partial void OnInvoiceIdChanging(global::System.Int32 value);
+        partial void OnInvoiceIdChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.DateTime DateCreated
+        {
+            get
+            {
+                return _DateCreated;
+            }
+            set
+            {
+                OnDateCreatedChanging(value);
+                ReportPropertyChanging("DateCreated");
+                _DateCreated = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("DateCreated");
+                OnDateCreatedChanged();
+            }
+        }
+        private global::System.DateTime _DateCreated;
+        partial void OnDateCreatedChanging(global::System.DateTime value);
+        partial void OnDateCreatedChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String CustomerName
+        {
+            get
+            {
+                return _CustomerName;
+            }
+            set
+            {
+                OnCustomerNameChanging(value);
+                ReportPropertyChanging("CustomerName");
+                _CustomerName = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("CustomerName");
+                OnCustomerNameChanged();
+            }
+        }
+        private global::System.String _CustomerName;
+        partial void OnCustomerNameChanging(global::System.String value);
+        partial void OnCustomerNameChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String AddressLine1
+        {
+            get
+            {
+                return _AddressLine1;
+            }
+            set
+            {
+                OnAddressLine1Changing(value);
+                ReportPropertyChanging("AddressLine1");
+                _AddressLine1 = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("AddressLine1");
+                OnAddressLine1Changed();
+            }
+        }
+        private global::System.String _AddressLine1;
+        partial void OnAddressLine1Changing(global::System.String value);
+        partial void OnAddressLine1Changed();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String AddressLine2
+        {
+            get
+            {
+                return _AddressLine2;
+            }
+            set
+            {
+                OnAddressLine2Changing(value);
+                ReportPropertyChanging("AddressLine2");
+                _AddressLine2 = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("AddressLine2");
+                OnAddressLine2Changed();
+            }
+        }
+        private global::System.String _AddressLine2;
+        partial void OnAddressLine2Changing(global::System.String value);
+        partial void OnAddressLine2Changed();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String AddressCity
+        {
+            get
+            {
+                return _AddressCity;
+            }
+            set
+            {
+                OnAddressCityChanging(value);
+                ReportPropertyChanging("AddressCity");
+                _AddressCity = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("AddressCity");
+                OnAddressCityChanged();
+            }
+        }
+        private global::System.String _AddressCity;
+        partial void OnAddressCityChanging(global::System.String value);
+        partial void OnAddressCityChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String AddressPostCode
+        {
+            get
+            {
+                return _AddressPostCode;
+            }
+            set
+            {
+                OnAddressPostCodeChanging(value);
+                ReportPropertyChanging("AddressPostCode");
+                _AddressPostCode = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("AddressPostCode");
+                OnAddressPostCodeChanged();
+            }
+        }
+        private global::System.String _AddressPostCode;
+        partial void OnAddressPostCodeChanging(global::System.String value);
+        partial void OnAddressPostCodeChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String VATNumber
+        {
+            get
+            {
+                return _VATNumber;
+            }
+            set
+            {
+                OnVATNumberChanging(value);
+                ReportPropertyChanging("VATNumber");
+                _VATNumber = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("VATNumber");
+                OnVATNumberChanged();
+            }
+        }
+        private global::System.String _VATNumber;
+        partial void OnVATNumberChanging(global::System.String value);
+        partial void OnVATNumberChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String ItemType
+        {
+            get
+            {
+                return _ItemType;
+            }
+            set
+            {
+                OnItemTypeChanging(value);
+                ReportPropertyChanging("ItemType");
+                _ItemType = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("ItemType");
+                OnItemTypeChanged();
+            }
+        }
+        private global::System.String _ItemType;
+        partial void OnItemTypeChanging(global::System.String value);
+        partial void OnItemTypeChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Size
+        {
+            get
+            {
+                return _Size;
+            }
+            set
+            {
+                OnSizeChanging(value);
+                ReportPropertyChanging("Size");
+                _Size = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Size");
+                OnSizeChanged();
+            }
+        }
+        private global::System.String _Size;
+        partial void OnSizeChanging(global::System.String value);
+        partial void OnSizeChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 ItemCount
+        {
+            get
+            {
+                return _ItemCount;
+            }
+            set
+            {
+                OnItemCountChanging(value);
+                ReportPropertyChanging("ItemCount");
+                _ItemCount = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ItemCount");
+                OnItemCountChanged();
+            }
+        }
+        private global::System.Int32 _ItemCount;
+        partial void OnItemCountChanging(global::System.Int32 value);
+        partial void OnItemCountChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> Cost
+        {
+            get
+            {
+                return _Cost;
+            }
+            set
+            {
+                OnCostChanging(value);
+                ReportPropertyChanging("Cost");
+                _Cost = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Cost");
+                OnCostChanged();
+            }
+        }
+        private Nullable<global::System.Int32> _Cost;
+        partial void OnCostChanging(Nullable<global::System.Int32> value);
+        partial void OnCostChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> LineTotal
+        {
+            get
+            {
+                return _LineTotal;
+            }
+            set
+            {
+                OnLineTotalChanging(value);
+                ReportPropertyChanging("LineTotal");
+                _LineTotal = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("LineTotal");
+                OnLineTotalChanged();
+            }
+        }
+        private Nullable<global::System.Int32> _LineTotal;
+        partial void OnLineTotalChanging(Nullable<global::System.Int32> value);
+        partial void OnLineTotalChanged();
+
+        #endregion
+    }
+
     #endregion
     
 }

@@ -6,9 +6,9 @@ namespace Common {
     /// There are no comments for PersonalLaundryModel.BillingProfile in the schema.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="BillingProfile")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="BillingProfile")]
     [global::System.Serializable()]
-    public class BillingProfile : global::System.Data.Objects.DataClasses.EntityObject {
+    public class BillingProfile : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new BillingProfile object.
         /// </summary>
@@ -27,7 +27,7 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int BillingProfileId {
             get {
                 return this._BillingProfileId;
@@ -35,7 +35,7 @@ namespace Common {
             set {
                 if ((this._BillingProfileId != value)) {
                     this.ReportPropertyChanging("BillingProfileId");
-                    this._BillingProfileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._BillingProfileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("BillingProfileId");
                 }
             }
@@ -45,14 +45,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string ProfileName {
             get {
                 return this._ProfileName;
             }
             set {
                 this.ReportPropertyChanging("ProfileName");
-                this._ProfileName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ProfileName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ProfileName");
             }
         }
@@ -61,14 +61,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool IncludeRewashInInvoice {
             get {
                 return this._IncludeRewashInInvoice;
             }
             set {
                 this.ReportPropertyChanging("IncludeRewashInInvoice");
-                this._IncludeRewashInInvoice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IncludeRewashInInvoice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IncludeRewashInInvoice");
             }
         }
@@ -76,16 +76,16 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Customers_BillingProfiles", "Customer")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Customers_BillingProfiles", "Customer")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Customer> Customers {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Customer> Customers {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Customer>("PersonalLaundryModel.FK_Customers_BillingProfiles", "Customer");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Customer>("PersonalLaundryModel.FK_Customers_BillingProfiles", "Customer");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Customer>("PersonalLaundryModel.FK_Customers_BillingProfiles", "Customer", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Customer>("PersonalLaundryModel.FK_Customers_BillingProfiles", "Customer", value);
                 }
             }
         }
@@ -95,9 +95,9 @@ namespace Common {
     /// There are no comments for PersonalLaundryModel.Customer in the schema.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="Customer")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="Customer")]
     [global::System.Serializable()]
-    public class Customer : global::System.Data.Objects.DataClasses.EntityObject {
+    public class Customer : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Customer object.
         /// </summary>
@@ -120,7 +120,7 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int CustomerId {
             get {
                 return this._CustomerId;
@@ -128,7 +128,7 @@ namespace Common {
             set {
                 if ((this._CustomerId != value)) {
                     this.ReportPropertyChanging("CustomerId");
-                    this._CustomerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._CustomerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("CustomerId");
                 }
             }
@@ -138,14 +138,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string Name {
             get {
                 return this._Name;
             }
             set {
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -154,14 +154,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int BillingProfileId {
             get {
                 return this._BillingProfileId;
             }
             set {
                 this.ReportPropertyChanging("BillingProfileId");
-                this._BillingProfileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._BillingProfileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BillingProfileId");
             }
         }
@@ -170,14 +170,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int OperatorLoginId {
             get {
                 return this._OperatorLoginId;
             }
             set {
                 this.ReportPropertyChanging("OperatorLoginId");
-                this._OperatorLoginId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OperatorLoginId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OperatorLoginId");
             }
         }
@@ -186,14 +186,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string EmailAddress {
             get {
                 return this._EmailAddress;
             }
             set {
                 this.ReportPropertyChanging("EmailAddress");
-                this._EmailAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._EmailAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("EmailAddress");
             }
         }
@@ -202,14 +202,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ContactName {
             get {
                 return this._ContactName;
             }
             set {
                 this.ReportPropertyChanging("ContactName");
-                this._ContactName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ContactName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ContactName");
             }
         }
@@ -218,14 +218,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string AddressLine1 {
             get {
                 return this._AddressLine1;
             }
             set {
                 this.ReportPropertyChanging("AddressLine1");
-                this._AddressLine1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._AddressLine1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("AddressLine1");
             }
         }
@@ -234,14 +234,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string AddressLine2 {
             get {
                 return this._AddressLine2;
             }
             set {
                 this.ReportPropertyChanging("AddressLine2");
-                this._AddressLine2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._AddressLine2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("AddressLine2");
             }
         }
@@ -250,14 +250,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string AddressCity {
             get {
                 return this._AddressCity;
             }
             set {
                 this.ReportPropertyChanging("AddressCity");
-                this._AddressCity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._AddressCity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("AddressCity");
             }
         }
@@ -266,14 +266,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string AddressPostCode {
             get {
                 return this._AddressPostCode;
             }
             set {
                 this.ReportPropertyChanging("AddressPostCode");
-                this._AddressPostCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._AddressPostCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("AddressPostCode");
             }
         }
@@ -282,14 +282,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string VATNumber {
             get {
                 return this._VATNumber;
             }
             set {
                 this.ReportPropertyChanging("VATNumber");
-                this._VATNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._VATNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("VATNumber");
             }
         }
@@ -297,15 +297,15 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Customers_BillingProfiles", "BillingProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Customers_BillingProfiles", "BillingProfile")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public BillingProfile BillingProfile {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BillingProfile>("PersonalLaundryModel.FK_Customers_BillingProfiles", "BillingProfile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BillingProfile>("PersonalLaundryModel.FK_Customers_BillingProfiles", "BillingProfile").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BillingProfile>("PersonalLaundryModel.FK_Customers_BillingProfiles", "BillingProfile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BillingProfile>("PersonalLaundryModel.FK_Customers_BillingProfiles", "BillingProfile").Value = value;
             }
         }
         /// <summary>
@@ -313,13 +313,13 @@ namespace Common {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<BillingProfile> BillingProfileReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<BillingProfile> BillingProfileReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BillingProfile>("PersonalLaundryModel.FK_Customers_BillingProfiles", "BillingProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BillingProfile>("PersonalLaundryModel.FK_Customers_BillingProfiles", "BillingProfile");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<BillingProfile>("PersonalLaundryModel.FK_Customers_BillingProfiles", "BillingProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<BillingProfile>("PersonalLaundryModel.FK_Customers_BillingProfiles", "BillingProfile", value);
                 }
             }
         }
@@ -327,16 +327,16 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_CustomerInventory_Customer", "CustomerInventory")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_CustomerInventory_Customer", "CustomerInventory")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CustomerInventory> CustomerInventories {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CustomerInventory> CustomerInventories {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<CustomerInventory>("PersonalLaundryModel.FK_CustomerInventory_Customer", "CustomerInventory");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<CustomerInventory>("PersonalLaundryModel.FK_CustomerInventory_Customer", "CustomerInventory");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<CustomerInventory>("PersonalLaundryModel.FK_CustomerInventory_Customer", "CustomerInventory", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<CustomerInventory>("PersonalLaundryModel.FK_CustomerInventory_Customer", "CustomerInventory", value);
                 }
             }
         }
@@ -344,16 +344,16 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_CustomerLogins_Customers", "CustomerLogin")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_CustomerLogins_Customers", "CustomerLogin")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CustomerLogin> CustomerLogins {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CustomerLogin> CustomerLogins {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<CustomerLogin>("PersonalLaundryModel.FK_CustomerLogins_Customers", "CustomerLogin");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<CustomerLogin>("PersonalLaundryModel.FK_CustomerLogins_Customers", "CustomerLogin");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<CustomerLogin>("PersonalLaundryModel.FK_CustomerLogins_Customers", "CustomerLogin", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<CustomerLogin>("PersonalLaundryModel.FK_CustomerLogins_Customers", "CustomerLogin", value);
                 }
             }
         }
@@ -361,15 +361,15 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Customers_OperatorLogins", "OperatorLogin")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Customers_OperatorLogins", "OperatorLogin")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public OperatorLogin OperatorLogin {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Customers_OperatorLogins", "OperatorLogin").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Customers_OperatorLogins", "OperatorLogin").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Customers_OperatorLogins", "OperatorLogin").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Customers_OperatorLogins", "OperatorLogin").Value = value;
             }
         }
         /// <summary>
@@ -377,13 +377,13 @@ namespace Common {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<OperatorLogin> OperatorLoginReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<OperatorLogin> OperatorLoginReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Customers_OperatorLogins", "OperatorLogin");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Customers_OperatorLogins", "OperatorLogin");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Customers_OperatorLogins", "OperatorLogin", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Customers_OperatorLogins", "OperatorLogin", value);
                 }
             }
         }
@@ -391,16 +391,16 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_InventoryItems_Customers", "InventoryItem")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_InventoryItems_Customers", "InventoryItem")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<InventoryItem> InventoryItems {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<InventoryItem> InventoryItems {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<InventoryItem>("PersonalLaundryModel.FK_InventoryItems_Customers", "InventoryItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<InventoryItem>("PersonalLaundryModel.FK_InventoryItems_Customers", "InventoryItem");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<InventoryItem>("PersonalLaundryModel.FK_InventoryItems_Customers", "InventoryItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<InventoryItem>("PersonalLaundryModel.FK_InventoryItems_Customers", "InventoryItem", value);
                 }
             }
         }
@@ -408,16 +408,16 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Workloads_Customers", "Workload")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Workloads_Customers", "Workload")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Workload> Workloads {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Workload> Workloads {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Workload>("PersonalLaundryModel.FK_Workloads_Customers", "Workload");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Workload>("PersonalLaundryModel.FK_Workloads_Customers", "Workload");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Workload>("PersonalLaundryModel.FK_Workloads_Customers", "Workload", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Workload>("PersonalLaundryModel.FK_Workloads_Customers", "Workload", value);
                 }
             }
         }
@@ -425,16 +425,16 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Invoices_Customers", "Invoice")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Invoices_Customers", "Invoice")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Invoice> Invoices {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Invoice> Invoices {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Invoice>("PersonalLaundryModel.FK_Invoices_Customers", "Invoice");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Invoice>("PersonalLaundryModel.FK_Invoices_Customers", "Invoice");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Invoice>("PersonalLaundryModel.FK_Invoices_Customers", "Invoice", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Invoice>("PersonalLaundryModel.FK_Invoices_Customers", "Invoice", value);
                 }
             }
         }
@@ -444,9 +444,9 @@ namespace Common {
     /// There are no comments for PersonalLaundryModel.CustomerInventory in the schema.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="CustomerInventory")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="CustomerInventory")]
     [global::System.Serializable()]
-    public class CustomerInventory : global::System.Data.Objects.DataClasses.EntityObject {
+    public class CustomerInventory : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new CustomerInventory object.
         /// </summary>
@@ -475,7 +475,7 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int CustomerInventoryId {
             get {
                 return this._CustomerInventoryId;
@@ -483,7 +483,7 @@ namespace Common {
             set {
                 if ((this._CustomerInventoryId != value)) {
                     this.ReportPropertyChanging("CustomerInventoryId");
-                    this._CustomerInventoryId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._CustomerInventoryId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("CustomerInventoryId");
                 }
             }
@@ -493,14 +493,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CustomerId {
             get {
                 return this._CustomerId;
             }
             set {
                 this.ReportPropertyChanging("CustomerId");
-                this._CustomerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CustomerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerId");
             }
         }
@@ -509,14 +509,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int InventoryItemTypeId {
             get {
                 return this._InventoryItemTypeId;
             }
             set {
                 this.ReportPropertyChanging("InventoryItemTypeId");
-                this._InventoryItemTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._InventoryItemTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("InventoryItemTypeId");
             }
         }
@@ -525,14 +525,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int OperatorLoginId {
             get {
                 return this._OperatorLoginId;
             }
             set {
                 this.ReportPropertyChanging("OperatorLoginId");
-                this._OperatorLoginId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OperatorLoginId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OperatorLoginId");
             }
         }
@@ -541,14 +541,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime TimeStamp {
             get {
                 return this._TimeStamp;
             }
             set {
                 this.ReportPropertyChanging("TimeStamp");
-                this._TimeStamp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._TimeStamp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TimeStamp");
             }
         }
@@ -557,14 +557,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CostGeneralWash {
             get {
                 return this._CostGeneralWash;
             }
             set {
                 this.ReportPropertyChanging("CostGeneralWash");
-                this._CostGeneralWash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CostGeneralWash = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CostGeneralWash");
             }
         }
@@ -573,14 +573,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CostRepeatWash {
             get {
                 return this._CostRepeatWash;
             }
             set {
                 this.ReportPropertyChanging("CostRepeatWash");
-                this._CostRepeatWash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CostRepeatWash = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CostRepeatWash");
             }
         }
@@ -589,14 +589,14 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CostStainWash {
             get {
                 return this._CostStainWash;
             }
             set {
                 this.ReportPropertyChanging("CostStainWash");
-                this._CostStainWash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CostStainWash = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CostStainWash");
             }
         }
@@ -604,15 +604,15 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_CustomerInventory_Customer", "Customer")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_CustomerInventory_Customer", "Customer")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Customer Customer {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_CustomerInventory_Customer", "Customer").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_CustomerInventory_Customer", "Customer").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_CustomerInventory_Customer", "Customer").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_CustomerInventory_Customer", "Customer").Value = value;
             }
         }
         /// <summary>
@@ -620,13 +620,13 @@ namespace Common {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Customer> CustomerReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Customer> CustomerReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_CustomerInventory_Customer", "Customer");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_CustomerInventory_Customer", "Customer");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Customer>("PersonalLaundryModel.FK_CustomerInventory_Customer", "Customer", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Customer>("PersonalLaundryModel.FK_CustomerInventory_Customer", "Customer", value);
                 }
             }
         }
@@ -634,15 +634,15 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_CustomerInventory_InventoryItemTypes", "InventoryItemType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_CustomerInventory_InventoryItemTypes", "InventoryItemType")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public InventoryItemType InventoryItemType {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_CustomerInventory_InventoryItemTypes", "InventoryItemType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_CustomerInventory_InventoryItemTypes", "InventoryItemType").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_CustomerInventory_InventoryItemTypes", "InventoryItemType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_CustomerInventory_InventoryItemTypes", "InventoryItemType").Value = value;
             }
         }
         /// <summary>
@@ -650,13 +650,13 @@ namespace Common {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<InventoryItemType> InventoryItemTypeReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<InventoryItemType> InventoryItemTypeReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_CustomerInventory_InventoryItemTypes", "InventoryItemType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_CustomerInventory_InventoryItemTypes", "InventoryItemType");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_CustomerInventory_InventoryItemTypes", "InventoryItemType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_CustomerInventory_InventoryItemTypes", "InventoryItemType", value);
                 }
             }
         }
@@ -664,15 +664,15 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_CustomerInventory_OperatorLogins", "OperatorLogin")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_CustomerInventory_OperatorLogins", "OperatorLogin")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public OperatorLogin OperatorLogin {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_CustomerInventory_OperatorLogins", "OperatorLogin").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_CustomerInventory_OperatorLogins", "OperatorLogin").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_CustomerInventory_OperatorLogins", "OperatorLogin").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_CustomerInventory_OperatorLogins", "OperatorLogin").Value = value;
             }
         }
         /// <summary>
@@ -680,13 +680,13 @@ namespace Common {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<OperatorLogin> OperatorLoginReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<OperatorLogin> OperatorLoginReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_CustomerInventory_OperatorLogins", "OperatorLogin");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_CustomerInventory_OperatorLogins", "OperatorLogin");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_CustomerInventory_OperatorLogins", "OperatorLogin", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_CustomerInventory_OperatorLogins", "OperatorLogin", value);
                 }
             }
         }
@@ -694,16 +694,16 @@ namespace Common {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_WorkloadItems_CustomerInventory", "WorkloadItem")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_WorkloadItems_CustomerInventory", "WorkloadItem")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<WorkloadItem> WorkloadItems {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<WorkloadItem> WorkloadItems {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<WorkloadItem>("PersonalLaundryModel.FK_WorkloadItems_CustomerInventory", "WorkloadItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<WorkloadItem>("PersonalLaundryModel.FK_WorkloadItems_CustomerInventory", "WorkloadItem");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<WorkloadItem>("PersonalLaundryModel.FK_WorkloadItems_CustomerInventory", "WorkloadItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<WorkloadItem>("PersonalLaundryModel.FK_WorkloadItems_CustomerInventory", "WorkloadItem", value);
                 }
             }
         }

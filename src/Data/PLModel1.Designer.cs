@@ -9,8 +9,8 @@ namespace Common
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="Dispatch")]
-    public partial class Dispatch : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="Dispatch")]
+    public partial class Dispatch : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Dispatch object.
@@ -36,7 +36,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int DispatchId
         {
             get
@@ -49,7 +49,7 @@ namespace Common
                 {
                     OnDispatchIdChanging(value);
                     ReportPropertyChanging("DispatchId");
-                    _DispatchId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DispatchId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DispatchId");
                     OnDispatchIdChanged();
                 }
@@ -63,7 +63,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int InvoiceId
         {
             get
@@ -74,7 +74,7 @@ namespace Common
             {
                 OnInvoiceIdChanging(value);
                 ReportPropertyChanging("InvoiceId");
-                _InvoiceId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InvoiceId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InvoiceId");
                 OnInvoiceIdChanged();
             }
@@ -87,7 +87,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime DateCreated
         {
             get
@@ -98,7 +98,7 @@ namespace Common
             {
                 OnDateCreatedChanging(value);
                 ReportPropertyChanging("DateCreated");
-                _DateCreated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateCreated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateCreated");
                 OnDateCreatedChanged();
             }
@@ -111,7 +111,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int OperatorLoginId
         {
             get
@@ -122,7 +122,7 @@ namespace Common
             {
                 OnOperatorLoginIdChanging(value);
                 ReportPropertyChanging("OperatorLoginId");
-                _OperatorLoginId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OperatorLoginId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OperatorLoginId");
                 OnOperatorLoginIdChanged();
             }
@@ -135,7 +135,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int DispatchStatusId
         {
             get
@@ -146,7 +146,7 @@ namespace Common
             {
                 OnDispatchStatusIdChanging(value);
                 ReportPropertyChanging("DispatchStatusId");
-                _DispatchStatusId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DispatchStatusId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DispatchStatusId");
                 OnDispatchStatusIdChanged();
             }
@@ -163,18 +163,18 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Dispatches_DispatchStatus", "DispatchStatu")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Dispatches_DispatchStatus", "DispatchStatu")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public DispatchStatu DispatchStatu
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DispatchStatu>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "DispatchStatu").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DispatchStatu>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "DispatchStatu").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DispatchStatu>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "DispatchStatu").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DispatchStatu>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "DispatchStatu").Value = value;
             }
         }
         /// <summary>
@@ -182,17 +182,17 @@ namespace Common
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<DispatchStatu> DispatchStatuReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DispatchStatu> DispatchStatuReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DispatchStatu>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "DispatchStatu");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DispatchStatu>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "DispatchStatu");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DispatchStatu>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "DispatchStatu", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DispatchStatu>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "DispatchStatu", value);
                 }
             }
         }
@@ -200,18 +200,18 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Dispatches_Invoices", "Invoice")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Dispatches_Invoices", "Invoice")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public Invoice Invoice
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Invoice>("PersonalLaundryModel.FK_Dispatches_Invoices", "Invoice").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Invoice>("PersonalLaundryModel.FK_Dispatches_Invoices", "Invoice").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Invoice>("PersonalLaundryModel.FK_Dispatches_Invoices", "Invoice").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Invoice>("PersonalLaundryModel.FK_Dispatches_Invoices", "Invoice").Value = value;
             }
         }
         /// <summary>
@@ -219,17 +219,17 @@ namespace Common
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Invoice> InvoiceReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Invoice> InvoiceReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Invoice>("PersonalLaundryModel.FK_Dispatches_Invoices", "Invoice");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Invoice>("PersonalLaundryModel.FK_Dispatches_Invoices", "Invoice");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Invoice>("PersonalLaundryModel.FK_Dispatches_Invoices", "Invoice", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Invoice>("PersonalLaundryModel.FK_Dispatches_Invoices", "Invoice", value);
                 }
             }
         }
@@ -237,18 +237,18 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Dispatches_OperatorLogins", "OperatorLogin")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Dispatches_OperatorLogins", "OperatorLogin")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public OperatorLogin OperatorLogin
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Dispatches_OperatorLogins", "OperatorLogin").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Dispatches_OperatorLogins", "OperatorLogin").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Dispatches_OperatorLogins", "OperatorLogin").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Dispatches_OperatorLogins", "OperatorLogin").Value = value;
             }
         }
         /// <summary>
@@ -256,17 +256,17 @@ namespace Common
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<OperatorLogin> OperatorLoginReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<OperatorLogin> OperatorLoginReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Dispatches_OperatorLogins", "OperatorLogin");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Dispatches_OperatorLogins", "OperatorLogin");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Dispatches_OperatorLogins", "OperatorLogin", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OperatorLogin>("PersonalLaundryModel.FK_Dispatches_OperatorLogins", "OperatorLogin", value);
                 }
             }
         }
@@ -274,20 +274,20 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_DispatchItems_Dispatches", "DispatchItem")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_DispatchItems_Dispatches", "DispatchItem")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<DispatchItem> DispatchItems
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<DispatchItem> DispatchItems
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DispatchItem>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "DispatchItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DispatchItem>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "DispatchItem");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DispatchItem>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "DispatchItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DispatchItem>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "DispatchItem", value);
                 }
             }
         }
@@ -300,8 +300,8 @@ namespace Common
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="DispatchItem")]
-    public partial class DispatchItem : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="DispatchItem")]
+    public partial class DispatchItem : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new DispatchItem object.
@@ -325,7 +325,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int DispatchItemId
         {
             get
@@ -338,7 +338,7 @@ namespace Common
                 {
                     OnDispatchItemIdChanging(value);
                     ReportPropertyChanging("DispatchItemId");
-                    _DispatchItemId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DispatchItemId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DispatchItemId");
                     OnDispatchItemIdChanged();
                 }
@@ -352,7 +352,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int DispatchId
         {
             get
@@ -363,7 +363,7 @@ namespace Common
             {
                 OnDispatchIdChanging(value);
                 ReportPropertyChanging("DispatchId");
-                _DispatchId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DispatchId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DispatchId");
                 OnDispatchIdChanged();
             }
@@ -376,7 +376,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int InvoiceItemId
         {
             get
@@ -387,7 +387,7 @@ namespace Common
             {
                 OnInvoiceItemIdChanging(value);
                 ReportPropertyChanging("InvoiceItemId");
-                _InvoiceItemId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InvoiceItemId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InvoiceItemId");
                 OnInvoiceItemIdChanged();
             }
@@ -400,7 +400,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int ItemCount
         {
             get
@@ -411,7 +411,7 @@ namespace Common
             {
                 OnItemCountChanging(value);
                 ReportPropertyChanging("ItemCount");
-                _ItemCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ItemCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ItemCount");
                 OnItemCountChanged();
             }
@@ -428,18 +428,18 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_DispatchItems_Dispatches", "Dispatch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_DispatchItems_Dispatches", "Dispatch")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public Dispatch Dispatch
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dispatch>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "Dispatch").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dispatch>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "Dispatch").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dispatch>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "Dispatch").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dispatch>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "Dispatch").Value = value;
             }
         }
         /// <summary>
@@ -447,17 +447,17 @@ namespace Common
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Dispatch> DispatchReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Dispatch> DispatchReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dispatch>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "Dispatch");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dispatch>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "Dispatch");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Dispatch>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "Dispatch", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Dispatch>("PersonalLaundryModel.FK_DispatchItems_Dispatches", "Dispatch", value);
                 }
             }
         }
@@ -465,18 +465,18 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_DispatchItems_InvoiceItems", "InvoiceItem")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_DispatchItems_InvoiceItems", "InvoiceItem")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public InvoiceItem InvoiceItem
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InvoiceItem>("PersonalLaundryModel.FK_DispatchItems_InvoiceItems", "InvoiceItem").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InvoiceItem>("PersonalLaundryModel.FK_DispatchItems_InvoiceItems", "InvoiceItem").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InvoiceItem>("PersonalLaundryModel.FK_DispatchItems_InvoiceItems", "InvoiceItem").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InvoiceItem>("PersonalLaundryModel.FK_DispatchItems_InvoiceItems", "InvoiceItem").Value = value;
             }
         }
         /// <summary>
@@ -484,17 +484,17 @@ namespace Common
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<InvoiceItem> InvoiceItemReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<InvoiceItem> InvoiceItemReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InvoiceItem>("PersonalLaundryModel.FK_DispatchItems_InvoiceItems", "InvoiceItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InvoiceItem>("PersonalLaundryModel.FK_DispatchItems_InvoiceItems", "InvoiceItem");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<InvoiceItem>("PersonalLaundryModel.FK_DispatchItems_InvoiceItems", "InvoiceItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<InvoiceItem>("PersonalLaundryModel.FK_DispatchItems_InvoiceItems", "InvoiceItem", value);
                 }
             }
         }
@@ -507,8 +507,8 @@ namespace Common
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="DispatchStatu")]
-    public partial class DispatchStatu : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="DispatchStatu")]
+    public partial class DispatchStatu : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new DispatchStatu object.
@@ -528,7 +528,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int DispatchStatusId
         {
             get
@@ -541,7 +541,7 @@ namespace Common
                 {
                     OnDispatchStatusIdChanging(value);
                     ReportPropertyChanging("DispatchStatusId");
-                    _DispatchStatusId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DispatchStatusId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DispatchStatusId");
                     OnDispatchStatusIdChanged();
                 }
@@ -555,7 +555,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string Status
         {
             get
@@ -566,7 +566,7 @@ namespace Common
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -583,20 +583,20 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Dispatches_DispatchStatus", "Dispatch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Dispatches_DispatchStatus", "Dispatch")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Dispatch> Dispatches
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Dispatch> Dispatches
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Dispatch>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "Dispatch");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Dispatch>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "Dispatch");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Dispatch>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "Dispatch", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Dispatch>("PersonalLaundryModel.FK_Dispatches_DispatchStatus", "Dispatch", value);
                 }
             }
         }
@@ -609,8 +609,8 @@ namespace Common
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="InventoryItem")]
-    public partial class InventoryItem : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="InventoryItem")]
+    public partial class InventoryItem : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new InventoryItem object.
@@ -634,7 +634,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int InventoryItemId
         {
             get
@@ -647,7 +647,7 @@ namespace Common
                 {
                     OnInventoryItemIdChanging(value);
                     ReportPropertyChanging("InventoryItemId");
-                    _InventoryItemId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _InventoryItemId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("InventoryItemId");
                     OnInventoryItemIdChanged();
                 }
@@ -661,7 +661,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int InventoryItemTypeId
         {
             get
@@ -672,7 +672,7 @@ namespace Common
             {
                 OnInventoryItemTypeIdChanging(value);
                 ReportPropertyChanging("InventoryItemTypeId");
-                _InventoryItemTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InventoryItemTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InventoryItemTypeId");
                 OnInventoryItemTypeIdChanged();
             }
@@ -685,7 +685,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CustomerId
         {
             get
@@ -696,7 +696,7 @@ namespace Common
             {
                 OnCustomerIdChanging(value);
                 ReportPropertyChanging("CustomerId");
-                _CustomerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CustomerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CustomerId");
                 OnCustomerIdChanged();
             }
@@ -709,7 +709,7 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int UniqueId
         {
             get
@@ -720,7 +720,7 @@ namespace Common
             {
                 OnUniqueIdChanging(value);
                 ReportPropertyChanging("UniqueId");
-                _UniqueId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UniqueId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UniqueId");
                 OnUniqueIdChanged();
             }
@@ -737,18 +737,18 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_InventoryItems_Customers", "Customer")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_InventoryItems_Customers", "Customer")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public Customer Customer
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_InventoryItems_Customers", "Customer").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_InventoryItems_Customers", "Customer").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_InventoryItems_Customers", "Customer").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_InventoryItems_Customers", "Customer").Value = value;
             }
         }
         /// <summary>
@@ -756,17 +756,17 @@ namespace Common
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Customer> CustomerReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Customer> CustomerReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_InventoryItems_Customers", "Customer");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Customer>("PersonalLaundryModel.FK_InventoryItems_Customers", "Customer");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Customer>("PersonalLaundryModel.FK_InventoryItems_Customers", "Customer", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Customer>("PersonalLaundryModel.FK_InventoryItems_Customers", "Customer", value);
                 }
             }
         }
@@ -774,18 +774,18 @@ namespace Common
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_InventoryItems_InventoryItemTypes", "InventoryItemType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_InventoryItems_InventoryItemTypes", "InventoryItemType")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public InventoryItemType InventoryItemType
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_InventoryItems_InventoryItemTypes", "InventoryItemType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_InventoryItems_InventoryItemTypes", "InventoryItemType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_InventoryItems_InventoryItemTypes", "InventoryItemType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_InventoryItems_InventoryItemTypes", "InventoryItemType").Value = value;
             }
         }
         /// <summary>
@@ -793,17 +793,17 @@ namespace Common
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<InventoryItemType> InventoryItemTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<InventoryItemType> InventoryItemTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_InventoryItems_InventoryItemTypes", "InventoryItemType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_InventoryItems_InventoryItemTypes", "InventoryItemType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_InventoryItems_InventoryItemTypes", "InventoryItemType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<InventoryItemType>("PersonalLaundryModel.FK_InventoryItems_InventoryItemTypes", "InventoryItemType", value);
                 }
             }
         }

@@ -1,7 +1,7 @@
 using global::System;
 using global::System.ComponentModel;
-using global::System.Data.Objects;
-using global::System.Data.Objects.DataClasses;
+using global::System.Data.Entity.Core.Objects;
+using global::System.Data.Entity.Core.Objects.DataClasses;
 using global::System.Reflection;
 using global::System.Runtime.Serialization;
 using global::System.Xml.Serialization;

@@ -1,8 +1,8 @@
 namespace Common
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     public class PersonalLaundryEntities : ObjectContext
     {

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -469,6 +469,95 @@ namespace Common
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Workload>("PersonalLaundryModel.FK_Workloads_WorkloadStatus", "Workload", value);
+                }
+            }
+        }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// There are no comments for PersonalLaundryModel.WorkloadType in the schema.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PersonalLaundryModel", Name="WorkloadType")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class WorkloadType : EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// There are no comments for WorkloadTypeId in the schema.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 WorkloadTypeId
+        {
+            get
+            {
+                return _WorkloadTypeId;
+            }
+            set
+            {
+                if (_WorkloadTypeId != value)
+                {
+                    OnWorkloadTypeIdChanging(value);
+                    ReportPropertyChanging("WorkloadTypeId");
+                    _WorkloadTypeId = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("WorkloadTypeId");
+                    OnWorkloadTypeIdChanged();
+                }
+            }
+        }
+        private global::System.Int32 _WorkloadTypeId;
+        partial void OnWorkloadTypeIdChanging(global::System.Int32 value);
+        partial void OnWorkloadTypeIdChanged();
+    
+        /// <summary>
+        /// There are no comments for Type in the schema.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Type
+        {
+            get
+            {
+                return _Type;
+            }
+            set
+            {
+                OnTypeChanging(value);
+                ReportPropertyChanging("Type");
+                _Type = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Type");
+                OnTypeChanged();
+            }
+        }
+        private global::System.String _Type;
+        partial void OnTypeChanging(global::System.String value);
+        partial void OnTypeChanged();
+
+        #endregion
+        #region Navigation Properties
+    
+        /// <summary>
+        /// There are no comments for Workloads in the schema.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("PersonalLaundryModel", "FK_Workloads_WorkloadTypes", "Workload")]
+        public EntityCollection<Workload> Workloads
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Workload>("PersonalLaundryModel.FK_Workloads_WorkloadTypes", "Workload");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Workload>("PersonalLaundryModel.FK_Workloads_WorkloadTypes", "Workload", value);
                 }
             }
         }
