@@ -52,6 +52,8 @@ class Program
             Console.WriteLine("UpdateCustomerWorkloadBag: bag {0} '{1}'", bag.WorkloadBagId, bag.UniqueReference);
             bag = db.AcceptCustomerBag(customer.CustomerId, "BAG-1", op.OperatorLoginId).Single();
             Console.WriteLine("AcceptCustomerBag: bag {0} received at {1}", bag.WorkloadBagId, bag.TimeReceived);
+            foreach (var r in db.vwCustomerBagsWaitingCountings)
+                Console.WriteLine("vwCustomerBagsWaitingCounting: {0} {1}", r.Name, r.BagCount);
             var item = db.UpdateWorkloadItem(workload.WorkloadId, line.CustomerInventoryId, 12, login.CustomerLoginId, op.OperatorLoginId).Single();
             Console.WriteLine("UpdateWorkloadItem: item {0}, count {1}", item.WorkloadItemId, item.ItemCount);
 
@@ -67,8 +69,6 @@ class Program
             var dispatch = db.DispatchItem(invoiceItem.InvoiceItemId, 11, op.OperatorLoginId).Single();
             Console.WriteLine("DispatchItem: dispatch {0} for invoice {1}", dispatch.DispatchId, dispatch.InvoiceId);
 
-            foreach (var r in db.vwCustomerBagsWaitingCountings)
-                Console.WriteLine("vwCustomerBagsWaitingCounting: {0} {1}", r.Name, r.BagCount);
             foreach (var r in db.vwWorkloadStatusReports.OrderBy(r => r.WorkloadStatusId))
                 Console.WriteLine("vwWorkloadStatusReport: {0} customers {1} items {2}", r.Status, r.Customers, r.TotalItems);
             foreach (var r in db.vwWorkloadCategoryTypeCounts)
