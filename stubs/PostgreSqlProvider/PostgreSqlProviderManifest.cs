@@ -30,19 +30,8 @@ namespace PostgreSqlProvider
         public override TypeUsage GetStoreType(TypeUsage edmType)
         {
             if (edmType == null) throw new ArgumentNullException(nameof(edmType));
-            if (!(edmType.EdmType is PrimitiveType primitive))
-                throw new ArgumentException("No PostgreSQL store type for '" + edmType.EdmType.FullName + "'.");
-            string name;
-            switch (primitive.PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.Int32: name = "int4"; break;
-                case PrimitiveTypeKind.Int64: name = "int8"; break;
-                case PrimitiveTypeKind.Boolean: name = "bool"; break;
-                case PrimitiveTypeKind.String: name = MaxLength(edmType) == null ? "text" : "varchar"; break;
-                case PrimitiveTypeKind.DateTime: name = "timestamp"; break;
-                case PrimitiveTypeKind.Guid: name = "uuid"; break;
-                default: throw new NotSupportedException("No PostgreSQL store type for EDM type " + primitive.PrimitiveTypeKind + ".");
-            }
+            var name = SqlGenerator.StoreType(edmType).Name;
+            if (name == "text" && MaxLength(edmType) != null) name = "varchar";
             return WithFacets(StoreTypeNameToStorePrimitiveType[name], edmType);
         }
 

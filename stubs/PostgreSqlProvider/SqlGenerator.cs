@@ -70,52 +70,28 @@ namespace PostgreSqlProvider
         static NpgsqlParameter CreateParameter(string name, TypeUsage type, object value)
         {
             var parameter = new NpgsqlParameter { ParameterName = name, Value = ToStoreValue(value) };
-            if (type.EdmType is PrimitiveType primitive)
-                parameter.NpgsqlDbType = NpgsqlTypeOf(primitive.PrimitiveTypeKind);
+            if (type.EdmType is PrimitiveType)
+                parameter.NpgsqlDbType = StoreType(type).Parameter;
             return parameter;
         }
 
-        static NpgsqlDbType NpgsqlTypeOf(PrimitiveTypeKind kind)
+        // The store type of each EDM primitive kind that the store model and the queries use:
+        // its name in SQL (and in the manifest) and its Npgsql parameter type.
+        static readonly Dictionary<PrimitiveTypeKind, (string Name, NpgsqlDbType Parameter)> StoreTypes = new Dictionary<PrimitiveTypeKind, (string, NpgsqlDbType)>
         {
-            switch (kind)
-            {
-                case PrimitiveTypeKind.Boolean: return NpgsqlDbType.Boolean;
-                case PrimitiveTypeKind.Byte:
-                case PrimitiveTypeKind.SByte:
-                case PrimitiveTypeKind.Int16: return NpgsqlDbType.Smallint;
-                case PrimitiveTypeKind.Int32: return NpgsqlDbType.Integer;
-                case PrimitiveTypeKind.Int64: return NpgsqlDbType.Bigint;
-                case PrimitiveTypeKind.String: return NpgsqlDbType.Text;
-                case PrimitiveTypeKind.DateTime: return NpgsqlDbType.Timestamp;
-                case PrimitiveTypeKind.Guid: return NpgsqlDbType.Uuid;
-                case PrimitiveTypeKind.Decimal: return NpgsqlDbType.Numeric;
-                case PrimitiveTypeKind.Double: return NpgsqlDbType.Double;
-                case PrimitiveTypeKind.Single: return NpgsqlDbType.Real;
-                default: throw new NotSupportedException("The PostgreSQL provider stand-in has no parameter type for " + kind + ".");
-            }
-        }
+            [PrimitiveTypeKind.Boolean] = ("bool", NpgsqlDbType.Boolean),
+            [PrimitiveTypeKind.Int32] = ("int4", NpgsqlDbType.Integer),
+            [PrimitiveTypeKind.Int64] = ("int8", NpgsqlDbType.Bigint),
+            [PrimitiveTypeKind.String] = ("text", NpgsqlDbType.Text),
+            [PrimitiveTypeKind.DateTime] = ("timestamp", NpgsqlDbType.Timestamp),
+            [PrimitiveTypeKind.Guid] = ("uuid", NpgsqlDbType.Uuid),
+        };
 
-        static string TypeName(TypeUsage type)
-        {
-            var kind = type.EdmType is PrimitiveType primitive ? primitive.PrimitiveTypeKind
-                : throw new NotSupportedException("The PostgreSQL provider stand-in cannot cast to " + type.EdmType.FullName + ".");
-            switch (kind)
-            {
-                case PrimitiveTypeKind.Boolean: return "bool";
-                case PrimitiveTypeKind.Byte:
-                case PrimitiveTypeKind.SByte:
-                case PrimitiveTypeKind.Int16: return "int2";
-                case PrimitiveTypeKind.Int32: return "int4";
-                case PrimitiveTypeKind.Int64: return "int8";
-                case PrimitiveTypeKind.String: return "text";
-                case PrimitiveTypeKind.DateTime: return "timestamp";
-                case PrimitiveTypeKind.Guid: return "uuid";
-                case PrimitiveTypeKind.Decimal: return "numeric";
-                case PrimitiveTypeKind.Double: return "float8";
-                case PrimitiveTypeKind.Single: return "float4";
-                default: throw new NotSupportedException("The PostgreSQL provider stand-in has no store type for " + kind + ".");
-            }
-        }
+        internal static (string Name, NpgsqlDbType Parameter) StoreType(TypeUsage type) =>
+            type.EdmType is PrimitiveType primitive && StoreTypes.TryGetValue(primitive.PrimitiveTypeKind, out var storeType) ? storeType
+                : throw new NotSupportedException("The PostgreSQL provider stand-in has no store type for " + type.EdmType.FullName + ".");
+
+        static string TypeName(TypeUsage type) => StoreType(type).Name;
 
         // ---- types, columns, names -------------------------------------------------------------
 
