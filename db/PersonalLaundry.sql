@@ -140,7 +140,7 @@ ALTER TABLE "DispatchStatus" ALTER "DispatchStatusId" RESTART WITH 2;
 
 -- Views (named like their entity types; counts cast to int4)
 CREATE VIEW "vwInventoryItemType" AS
-  SELECT tc."Category", t."ItemType"
+  SELECT DISTINCT tc."Category", t."ItemType"
   FROM "InventoryItemTypes" t
   JOIN "InventoryItemTypeCategories" tc ON tc."InventoryItemTypeCategoryId" = t."InventoryItemTypeCategoryId";
 

@@ -50,7 +50,7 @@ class Program
             Console.WriteLine("CreateWorkload: workload {0}, status {1}", workload.WorkloadId, workload.WorkloadStatusId);
             var bag = db.UpdateCustomerWorkloadBag(login.CustomerLoginId, workload.WorkloadId, "BAG-1").Single();
             Console.WriteLine("UpdateCustomerWorkloadBag: bag {0} '{1}'", bag.WorkloadBagId, bag.UniqueReference);
-            bag = db.AcceptCustomerBag(customer.CustomerId, "BAG-1", op.OperatorLoginId).Single();
+            bag = db.AcceptCustomerBag(customer.CustomerId, "BAG-1", op.OperatorLoginId, MergeOption.OverwriteChanges).Single();
             Console.WriteLine("AcceptCustomerBag: bag {0} received at {1}", bag.WorkloadBagId, bag.TimeReceived);
             foreach (var r in db.vwCustomerBagsWaitingCountings)
                 Console.WriteLine("vwCustomerBagsWaitingCounting: {0} {1}", r.Name, r.BagCount);

@@ -340,6 +340,7 @@ namespace Common
                 if ((this._CustomerInventoryForWorkloads == null))
                 {
                     this._CustomerInventoryForWorkloads = base.CreateObjectSet<CustomerInventoryForWorkload>("CustomerInventoryForWorkloads");
+                    this._CustomerInventoryForWorkloads.MergeOption = MergeOption.NoTracking;
                 }
                 return this._CustomerInventoryForWorkloads;
             }
@@ -352,6 +353,7 @@ namespace Common
                 if ((this._CustomerInventoryForWorkloadCloseds == null))
                 {
                     this._CustomerInventoryForWorkloadCloseds = base.CreateObjectSet<CustomerInventoryForWorkloadClosed>("CustomerInventoryForWorkloadCloseds");
+                    this._CustomerInventoryForWorkloadCloseds.MergeOption = MergeOption.NoTracking;
                 }
                 return this._CustomerInventoryForWorkloadCloseds;
             }

@@ -39,5 +39,28 @@ namespace Common.Tests
                 Assert.Null(Shop.Open().CustomerInventoryForWorkloads.Single(r => r.CustomerInventoryId == shop.Price.CustomerInventoryId).WorkloadId);
             }
         }
+
+        [Fact]
+        public void ReportViewsKeepOneRowPerWorkloadAndNoneTwicePerItemType()
+        {
+            using (var db = Shop.Open())
+            {
+                var shop = new Shop(db);
+                db.AddToInventoryItemTypes(new InventoryItemType { ItemType = "Shirt", InventoryItemTypeCategory = shop.ItemType.InventoryItemTypeCategory, InventoryItemTypeSize = new InventoryItemTypeSize { Size = "Small", OrderPriority = 2 } });
+                db.SaveChanges();
+                Assert.Equal(1, db.vwInventoryItemTypes.Count(r => r.Category == shop.ItemType.InventoryItemTypeCategory.Category));
+
+                var first = shop.Counted(12);
+                var second = shop.Counted(5);
+                var expected = new[] { first.WorkloadId + ":12", second.WorkloadId + ":5" };
+                Assert.Equal(expected, db.CustomerInventoryForWorkloads.Where(r => r.CustomerInventoryId == shop.Price.CustomerInventoryId).ToList().Select(r => r.WorkloadId + ":" + r.Count).OrderBy(s => s));
+                foreach (var workload in new[] { first, second })
+                {
+                    db.GenerateInvoiceFromWorkloadCounts(workload.WorkloadId, shop.Operator.OperatorLoginId);
+                    db.FinishCounting(workload.WorkloadId, shop.Operator.OperatorLoginId);
+                }
+                Assert.Equal(expected, db.CustomerInventoryForWorkloadCloseds.Where(r => r.CustomerInventoryId == shop.Price.CustomerInventoryId).ToList().Select(r => r.WorkloadId + ":" + r.Count).OrderBy(s => s));
+            }
+        }
     }
 }
