@@ -53,13 +53,13 @@ namespace Common.Tests
                 var first = shop.Counted(12);
                 var second = shop.Counted(5);
                 var expected = new[] { first.WorkloadId + ":12", second.WorkloadId + ":5" };
-                Assert.Equal(expected, db.CustomerInventoryForWorkloads.Where(r => r.CustomerInventoryId == shop.Price.CustomerInventoryId).ToList().Select(r => r.WorkloadId + ":" + r.Count).OrderBy(s => s));
+                Assert.Equal(expected, db.CustomerInventoryForWorkloads.Where(r => r.CustomerInventoryId == shop.Price.CustomerInventoryId).ToList().OrderBy(r => r.WorkloadId).Select(r => r.WorkloadId + ":" + r.Count));
                 foreach (var workload in new[] { first, second })
                 {
                     db.GenerateInvoiceFromWorkloadCounts(workload.WorkloadId, shop.Operator.OperatorLoginId);
                     db.FinishCounting(workload.WorkloadId, shop.Operator.OperatorLoginId);
                 }
-                Assert.Equal(expected, db.CustomerInventoryForWorkloadCloseds.Where(r => r.CustomerInventoryId == shop.Price.CustomerInventoryId).ToList().Select(r => r.WorkloadId + ":" + r.Count).OrderBy(s => s));
+                Assert.Equal(expected, db.CustomerInventoryForWorkloadCloseds.Where(r => r.CustomerInventoryId == shop.Price.CustomerInventoryId).ToList().OrderBy(r => r.WorkloadId).Select(r => r.WorkloadId + ":" + r.Count));
             }
         }
     }
