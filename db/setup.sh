@@ -13,7 +13,14 @@ if [ -z "$(pg_lsclusters -h)" ]; then
   pg_createcluster "$(ls /usr/lib/postgresql | sort -V | tail -n1)" main >/dev/null
 fi
 read -r ver cluster port status _ < <(pg_lsclusters -h | head -n1)
-[ "$status" = online ] || pg_ctlcluster "$ver" "$cluster" start
+if [ "$status" != online ]; then
+  # A server that is gone (say, on a machine restored from a snapshot) can leave its socket
+  # lock behind, naming a process id that another process may hold now; the server then
+  # refuses to start. The cluster is down, so the lock is stale.
+  sockdir=$(pg_conftool -s "$ver" "$cluster" show unix_socket_directories | cut -d, -f1)
+  rm -f "$sockdir/.s.PGSQL.$port.lock"
+  pg_ctlcluster "$ver" "$cluster" start
+fi
 for _ in $(seq 60); do
   pg_isready -q -h localhost -p "$port" && break
   sleep 1
