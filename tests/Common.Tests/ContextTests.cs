@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Common.Tests
 {
-    // Jobs 1 to 4: opening the context, LINQ queries, navigation, and saving changes.
+    // Opening the context, LINQ queries, navigation, and saving changes.
     public class ContextTests
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Common.Tests
 {
-    // Jobs 16 to 20: invoices from the counts, printing and dispatch.
+    // Invoices from the counts, printing and dispatch.
     public class InvoiceTests
     {
         [Fact]

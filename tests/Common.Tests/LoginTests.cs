@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Common.Tests
 {
-    // Jobs 5 to 9: operator and customer logins.
+    // Operator and customer logins.
     public class LoginTests
     {
         [Fact]

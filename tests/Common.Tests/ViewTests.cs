@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Common.Tests
 {
-    // Job 21: the report views.
+    // The report views.
     public class ViewTests
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Common.Tests
 {
-    // Jobs 10 to 15: price lines, workloads, bags and counts.
+    // Price lines, workloads, bags and counts.
     public class WorkloadTests
     {
         [Fact]
