@@ -360,10 +360,10 @@ namespace Common
         /// <param name="status">Initial value of the Status property.</param>
         public static InvoiceStatus CreateInvoiceStatus(global::System.Int32 invoiceStatusId, global::System.String status)
         {
-            InvoiceStatus invoiceStatu = new InvoiceStatus();
-            invoiceStatu.InvoiceStatusId = invoiceStatusId;
-            invoiceStatu.Status = status;
-            return invoiceStatu;
+            InvoiceStatus invoiceStatus = new InvoiceStatus();
+            invoiceStatus.InvoiceStatusId = invoiceStatusId;
+            invoiceStatus.Status = status;
+            return invoiceStatus;
         }
 
         #endregion
